@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Excel = Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
 using MessageBoxStyle;
-using VALROLIO.Logs;
 using System.Threading;
 using System.Globalization;
 using VALROLIO.Component;
@@ -80,7 +79,7 @@ namespace VALROLIO.Objects
         {
             try
             {
-                System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
+                if (Marshal.IsComObject(obj)) Marshal.ReleaseComObject(obj);
                 // Setting the parameter to null only clears the local copy, not the caller's
                 // field.
                 obj = null;
