@@ -4,14 +4,9 @@ using System.IO;
 using System.Reflection;
 using System.Drawing;
 
-using VALROLIO.Dataset.DatasetTableAdapters;
 using System.Data.SqlClient;
 using VALROLIO.Database;
 using VALROLIO.Objects;
-using VALROLIO.Error;
-using VALROLIO.Objects.Language;
-using VALROLIO.Objects.Database_Connect;
-using VALROLIO.Objects.Database_Connect.BackupLog;
 using VALROLIO.Database.Dataset;
 
 
@@ -389,7 +384,7 @@ namespace VALROLIO {
         /// <summary>
         /// PATH cua Folder IMG trong thong bao cho nguoi dung
         /// </summary>
-        public static Bitmap IMG_SPIN_WAIT = new Bitmap(String.Format(@"{0}\icons\barcircle_VALROLIO.gif", Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location)));
+        public static Bitmap IMG_SPIN_WAIT = new Bitmap(Path.Combine(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location), "icons", "barcircle_VALROLIO.gif"));
 
         /// <summary>
         /// This is progress shared across the process. Every import writes to the same value.

@@ -2,7 +2,6 @@ using System;
 using Microsoft.Office.Interop.Excel;
 using VALROLIO.Database.Server;
 using VALROLIO.Objects;
-using VALROLIO.Processing;
 
 namespace VALROLIO
 {

@@ -478,7 +478,8 @@ namespace VALROLIO.Database
                 diemKTDatGiuaKy = Data.BangDiemExcel_TieuHoc_MonTiengViet[i].GiuaKy_TongDiem01.ToString();
                 diemKTDatGiuaKyHocKyII = Data.BangDiemExcel_TieuHoc_MonTiengViet[i].GiuaKy_TongDiem02.ToString();
                 // A filled total cell is used as is. When it is blank, the total is rebuilt from
-                // the reading and writing parts, so a row is always written for this slot.
+                // the reading and writing parts, so slot "01" is always written for each student;
+                // slot "02" is written only in semester II, as at the end of term.
                 if (!diemKTDatGiuaKy.Equals(DEFINE.NULL))
                 {
                     command += String.Format("exec DiemHocSinh_InsertDiemThiHocKy '{0}','{1}','{2}',{3},'{4}','{5}';",
@@ -543,7 +544,7 @@ namespace VALROLIO.Database
                     Count++;
                     DEFINE.Percent_Sheet = string.Format("{0}/{1}", Count.ToString(), Information.NumMarks.ToString());
                 }
-                else
+                else if (Information.HocKy.MaHocKy.Equals(DEFINE.HocKyII))
                 {
                     int diemKTDatDocGiuaKyHocKyII = 0;
                     int diemKTDatVietGiuaKyHocKyII = 0;

@@ -188,6 +188,7 @@ namespace VALROLIO.Gui.Forms
 			{
 				for (int m = 0; m < ListTabPageImportExcel.Count; m++)
 				{
+					num = 0;
 					maLopHoc = ListTabPageImportExcel[m].InfoSheet.LopHoc.MaLopHoc;
 					maKhoiLop = ListTabPageImportExcel[m].InfoSheet.LopHoc.MaKhoiLop;
 					ListMonHoc = new DatabaseServer_TrenTieuHoc().GetListMonHocTheoHocKyHoc(ListTabPageImportExcel[m].InfoSheet.LopHoc.MaKhoiLop, DEFINE.ThongTinThamSo.MaHocKy);
@@ -349,6 +350,7 @@ namespace VALROLIO.Gui.Forms
 			{
 				for (int i = 0; i < ListTabPageImportExcel.Count; i++)
 				{
+					num = 0;
 					ListMonHoc = new DatabaseServer_TrenTieuHoc().GetListMonHocTheoHocKyHoc(ListTabPageImportExcel[i].InfoSheet.LopHoc.MaKhoiLop, DEFINE.ThongTinThamSo.MaHocKy);
 					for (int j = 0; j < ListMonHoc.Count; j++)
 					{

@@ -5,16 +5,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using VALROLIO.Database.Dataset;
-using VALROLIO.Database.TableAdapter.VnEdu_DORNETO_LanguageTableAdapters;
-using VALROLIO.HagiLibrary;
-using VALROLIO.Database.TableAdapter.VnEdu_DORNETO_MarkTableAdapters;
 using System.Data.SqlClient;
-using VALROLIO.Database.DataRelation;
 using MessageBoxStyle;
 using System.Data.OleDb;
-using ConnectServerVEMIS.ServerInformation;
 using Excel = Microsoft.Office.Interop.Excel;
-using ConnectServerVEMIS.Table_Function;
 using VALROLIO.RulesObserver;
 
 namespace VALROLIO.Gui.Module
