@@ -5,15 +5,8 @@ using System.Windows.Forms;
 using VALROLIO.Commit;
 using VALROLIO.RulesObserver;
 
-using VALROLIO.Objects.Database_Connect;
-using VALROLIO.Objects.Database_Connect.ApplicationClasses.Command_Other;
-using VALROLIO.Objects.Database_Connect.BaseClasses.Dataset;
-using VALROLIO.Objects.Database_Connect.BaseClasses.Dataset.DataSets;
-using VALROLIO.Objects.Database_Connect.BaseClasses.Dataset.DataSets.ds_DataValidationTableAdapters;
-
 using VALROLIO;
 using VALROLIO.Objects;
-using VALROLIO.Dataset.DatasetTableAdapters;
 
 using VALROLIO.Database.Dataset;
 

@@ -18,7 +18,6 @@ namespace VALROLIO.Gui.Module
 {
     public partial class UserControl_ImportExcel_TieuHoc_MonToan : UserControl_ImportExcel
     {
-        private System.ComponentModel.IContainer components = null;
         #region Move
         public UserControl_ImportExcel_TieuHoc_MonToan()
         {
