@@ -70,14 +70,15 @@ namespace VALROLIO.Component
         }
 
         /// <summary>
-        /// The timer hides the dialog and does not close it, so the form can be shown again;
+        /// The timer ends the dialog by setting its result, which hides it without closing it, so
+        /// the form can be shown again (Mono re-enables the owner only then, not on a plain Hide);
         /// progress is read from shared values written by the import.
         /// </summary>
         private void tmrCheckIfNeedToCloseDialog_Tick(object sender, EventArgs e)
         {
             if (this.ShouldCloseNow)
             {
-                this.Hide();
+                this.DialogResult = DialogResult.OK;
             }
             else
             {

@@ -88,6 +88,8 @@ namespace DevExpress.XtraTab
     public class XtraTabControl : TabControl, ISupportInitialize
     {
         public int SelectedTabPageIndex { get { return SelectedIndex; } set { SelectedIndex = value; } }
+        /// <summary>TabPages.Clear with focus inside lets Mono enter the control before its selection is reset.</summary>
+        protected override void OnEnter(System.EventArgs e) { if (SelectedIndex < TabCount) base.OnEnter(e); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
     }

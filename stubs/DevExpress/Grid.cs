@@ -35,6 +35,7 @@ namespace DevExpress.XtraGrid
         internal CurrencyManager manager;
         internal PropertyDescriptorCollection props;
         internal bool rowModified;
+        object[] before;
 
         public GridControl()
         {
@@ -53,7 +54,7 @@ namespace DevExpress.XtraGrid
             grid.CellContentClick += (s, e) =>
             {
                 if (!(grid.CurrentCell is DataGridViewCheckBoxCell) || grid.CurrentCell.ReadOnly) return;
-                rowModified = true;
+                Modified();
                 grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
             };
             grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0) grid.InvalidateRow(e.RowIndex); };
@@ -61,6 +62,7 @@ namespace DevExpress.XtraGrid
             grid.Scroll += (s, e) => header.Invalidate();
             grid.ColumnWidthChanged += (s, e) => header.Invalidate();
             grid.Resize += (s, e) => header.Invalidate();
+            grid.Validating += (s, e) => e.Cancel = !ValidateFocusedRow();
             Controls.Add(grid);
             Controls.Add(header);
         }
@@ -105,6 +107,8 @@ namespace DevExpress.XtraGrid
             grid.DataMember = DataMember;
             if (grid.CurrentCell != null)
                 grid.CurrentCell = grid.Focusable(0) < 0 ? null : grid[grid.Focusable(grid.CurrentCell.ColumnIndex), grid.CurrentCell.RowIndex];
+            // The editor opens on a click; one opened now would sit where the columns were before layout.
+            grid.EndEdit();
         }
 
         void AddBand(BandedGridView view, GridBand band, int level)
@@ -168,7 +172,14 @@ namespace DevExpress.XtraGrid
         void OnEditorKeyPress(object sender, KeyPressEventArgs e)
         {
             EditorKeyPress?.Invoke(this, e);
-            if (!e.Handled) rowModified = true;
+            if (!e.Handled) Modified();
+        }
+
+        /// <summary>Marks the focused row modified, keeping its values from before the first change for Escape.</summary>
+        internal void Modified()
+        {
+            if (!rowModified) before = props.Cast<PropertyDescriptor>().Select(p => p.GetValue(manager.List[grid.CurrentCellAddress.Y])).ToArray();
+            rowModified = true;
         }
 
         void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
@@ -213,6 +224,21 @@ namespace DevExpress.XtraGrid
             return false;
         }
 
+        /// <summary>Escape on a modified row gives the row back its values from before the edit.</summary>
+        internal bool CancelRow()
+        {
+            if (!rowModified) return false;
+            grid.CancelEdit();
+            grid.EndEdit();
+            for (int i = 0; i < props.Count; i++)
+                props[i].SetValue(manager.List[grid.CurrentCellAddress.Y], before[i]);
+            rowModified = false;
+            foreach (DataGridViewCell c in grid.CurrentRow.Cells)
+                c.ErrorText = "";
+            grid.Invalidate();
+            return true;
+        }
+
         internal void MoveTo(int row)
         {
             try { grid.CurrentCell = grid[grid.CurrentCell.ColumnIndex, row]; }
@@ -236,6 +262,19 @@ namespace DevExpress.XtraGrid
         }
 
         bool AllowFocus(int column) { return ((GridColumn)Columns[column].Tag).OptionsColumn.AllowFocus; }
+
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            return keyData == Keys.Escape && Owner.CancelRow() || base.ProcessDialogKey(keyData);
+        }
+
+        /// <summary>A click on another row of a refused row neither selects nor focuses it.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            int row = HitTest(e.X, e.Y).RowIndex;
+            if (row < 0 || row == CurrentCellAddress.Y || CurrentCellAddress.Y < 0 || Owner.ValidateFocusedRow())
+                base.OnMouseDown(e);
+        }
 
         protected override bool SetCurrentCellAddressCore(int columnIndex, int rowIndex, bool setAnchorCellAddress, bool validateCurrentCell, bool throughMouseClick)
         {
@@ -330,13 +369,11 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>An open editor on that cell is given the new value too, so it can't post its old text back.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
-            GridControl.props[column.FieldName].SetValue(GridControl.manager.List[rowHandle], value);
             if (rowHandle == FocusedRowHandle)
-            {
-                GridControl.rowModified = true;
-                if (Grid.IsCurrentCellInEditMode && FocusedColumn == column)
-                    Grid.EditingControl.Text = Convert.ToString(value);
-            }
+                GridControl.Modified();
+            GridControl.props[column.FieldName].SetValue(GridControl.manager.List[rowHandle], value);
+            if (rowHandle == FocusedRowHandle && Grid.IsCurrentCellInEditMode && FocusedColumn == column)
+                Grid.EditingControl.Text = Convert.ToString(value);
             Grid.InvalidateRow(rowHandle);
         }
 
