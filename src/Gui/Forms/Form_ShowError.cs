@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using VALROLIO.Component;
+using VALROLIO.Database.Dataset;
 using VALROLIO.Gui.Module;
 
 namespace VALROLIO.Gui.Forms
@@ -43,15 +44,15 @@ namespace VALROLIO.Gui.Forms
             base.OnFormClosed(e);
             for (int i = 0; i < DEFINE.DataError.ShowError.Count; i++)
             {
-                DataRow error = DEFINE.DataError.ShowError[i];
-                if (DEFINE.DataError.ShowError[i].NewValue.Equals(DEFINE.NULL)) continue;
+                DataBase_ShowError.ShowErrorRow error = DEFINE.DataError.ShowError[i];
+                if (error.NewValue.Equals(DEFINE.NULL)) continue;
                 foreach (TabPageExcel tabPage in ListTabPageImportExcel)
                 {
                     if (!tabPage.Text.Equals(error["SheetName"])) continue;
                     // Each sheet's control fills only the one table of its kind in its Data.
                     foreach (DataTable table in tabPage.ImportExcel.Data.Tables)
                         if (table.Rows.Count > (int)error["Row"])
-                            table.Rows[(int)error["Row"]][(int)error["Column"]] = error["NewValue"];
+                            table.Rows[(int)error["Row"]][(int)error["Column"]] = error.NewValue;
                 }
             }
         }
