@@ -48,10 +48,8 @@ namespace VALROLIO.Component
         {
             // Each new animation frame repaints the form so the spinner keeps moving.
             ImageAnimator.Animate(imageBMP, new EventHandler(this.OnFrameChanged));
-            // Reset on load so an earlier close request does not hide the dialog as soon as it
-            // opens.
-            this.ShouldCloseNow = false;
-            
+            // A close request made before the dialog loaded stays set, so a fast worker still
+            // ends it.
             tmrCheckIfNeedToCloseDialog.Start();
         }
 
@@ -70,14 +68,16 @@ namespace VALROLIO.Component
         }
 
         /// <summary>
-        /// The timer ends the dialog by setting its result, which hides it without closing it, so
-        /// the form can be shown again (Mono re-enables the owner only then, not on a plain Hide);
-        /// progress is read from shared values written by the import.
+        /// The timer ends the shown dialog by setting its result, which hides it without closing it,
+        /// so the form can be shown again (Mono re-enables the owner only then, not on a plain
+        /// Hide); it clears the request it served, so the next dialog waits for its own. Progress
+        /// is read from shared values written by the import.
         /// </summary>
         private void tmrCheckIfNeedToCloseDialog_Tick(object sender, EventArgs e)
         {
-            if (this.ShouldCloseNow)
+            if (this.ShouldCloseNow && this.Visible)
             {
+                this.ShouldCloseNow = false;
                 this.DialogResult = DialogResult.OK;
             }
             else
