@@ -78,6 +78,8 @@ namespace VALROLIO.Component
             if (this.ShouldCloseNow && this.Visible)
             {
                 this.ShouldCloseNow = false;
+                // The spinner stops with the dialog; the next Load animates it again.
+                ImageAnimator.StopAnimate(imageBMP, new EventHandler(this.OnFrameChanged));
                 this.DialogResult = DialogResult.OK;
             }
             else

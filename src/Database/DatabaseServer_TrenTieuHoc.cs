@@ -101,17 +101,12 @@ namespace VALROLIO.Database
                 {
                     string DiemSo = DEFINE.NULL;
                     string MaHocSinh = Data.BangDiemExcel_TrenTieuHoc[i].MaHocSinh;
-                    // The loop variable j is not used in the body, so the same exam mark is
-                    // emitted once for each slot from SoDiemMin to SoDiemMax. Count grows by the
-                    // same amount for each student.
-                    for (int j = DEFINE.SoDiemMin; j <= DEFINE.SoDiemMax; j++)
-                    {
-                        DiemSo = Data.BangDiemExcel_TrenTieuHoc[i].DiemThiHocKy.ToString();
-                        if (DiemSo.Equals(DEFINE.NULL)) { continue; }
-                        Temp += string.Format("exec DiemHocSinh_InsertDiemThiHocKy '{0}','{1}','{2}','{3}','{4}','{5}';", SqlText(MaHocSinh), SqlText(Information.MonHoc.MaMonHoc), SqlText(MaLoaiDiem_ThiLanCuoi), SqlText(DiemSo), SqlText(Information.HocKy.MaHocKy), SqlText(Information.NamHoc.MaNamHoc)) + '\n';
-                        Count++;
-                        DEFINE.Percent_Sheet = string.Format("{0}/{1}", Count.ToString(), Information.NumMarks.ToString());
-                    }
+                    // A student has one exam mark, so it is written once.
+                    DiemSo = Data.BangDiemExcel_TrenTieuHoc[i].DiemThiHocKy.ToString();
+                    if (DiemSo.Equals(DEFINE.NULL)) { continue; }
+                    Temp += string.Format("exec DiemHocSinh_InsertDiemThiHocKy '{0}','{1}','{2}','{3}','{4}','{5}';", SqlText(MaHocSinh), SqlText(Information.MonHoc.MaMonHoc), SqlText(MaLoaiDiem_ThiLanCuoi), SqlText(DiemSo), SqlText(Information.HocKy.MaHocKy), SqlText(Information.NamHoc.MaNamHoc)) + '\n';
+                    Count++;
+                    DEFINE.Percent_Sheet = string.Format("{0}/{1}", Count.ToString(), Information.NumMarks.ToString());
                 }
             }
             return Temp;
@@ -129,16 +124,12 @@ namespace VALROLIO.Database
                 {
                     string DiemSo = DEFINE.NULL;
                     string MaHocSinh = Data.BangDiemExcel_TrenTieuHoc[i].MaHocSinh;
-                    // As in the numeric exam case, the body does not depend on j, so the converted
-                    // exam grade repeats for every slot in the range.
-                    for (int j = DEFINE.SoDiemMin; j <= DEFINE.SoDiemMax; j++)
-                    {
-                        DiemSo = ConvertToMaLoaiDiemDanhGia_TrenTieuHoc_TT58(Data.BangDiemExcel_TrenTieuHoc[i].DiemThiHocKy.ToString(), MaMonHoc);
-                        if (DiemSo.Equals(DEFINE.NULL)) { continue; }
-                        Temp += string.Format("exec DiemHocSinh_InsertDiemThiMonDanhGiaBacTrenTieuHoc '{0}','{1}','{2}','{3}','{4}';", SqlText(MaHocSinh), SqlText(Information.MonHoc.MaMonHoc), SqlText(MaLoaiDiem_ThiLanCuoi), SqlText(Information.NamHoc.MaNamHoc), SqlText(DiemSo)) + '\n';
-                        Count++;
-                        DEFINE.Percent_Sheet = string.Format("{0}/{1}", Count.ToString(), Information.NumMarks.ToString());
-                    }
+                    // As in the numeric exam case, the converted exam grade is written once.
+                    DiemSo = ConvertToMaLoaiDiemDanhGia_TrenTieuHoc_TT58(Data.BangDiemExcel_TrenTieuHoc[i].DiemThiHocKy.ToString(), MaMonHoc);
+                    if (DiemSo.Equals(DEFINE.NULL)) { continue; }
+                    Temp += string.Format("exec DiemHocSinh_InsertDiemThiMonDanhGiaBacTrenTieuHoc '{0}','{1}','{2}','{3}','{4}';", SqlText(MaHocSinh), SqlText(Information.MonHoc.MaMonHoc), SqlText(MaLoaiDiem_ThiLanCuoi), SqlText(Information.NamHoc.MaNamHoc), SqlText(DiemSo)) + '\n';
+                    Count++;
+                    DEFINE.Percent_Sheet = string.Format("{0}/{1}", Count.ToString(), Information.NumMarks.ToString());
                 }
             }
             return Temp;
@@ -162,10 +153,9 @@ namespace VALROLIO.Database
                 //
                 if (!DiemSoCaNam.Equals(DEFINE.NULL) && Information.HocKy.MaHocKy.Equals(DEFINE.HocKyII))
                 {
-                    // Count is incremented even when the inner check skips the whole-year command,
-                    // so progress can exceed the number of commands written. The whole-year
-                    // average is written with CaNam in place of the semester code.
-                    if (!DiemSoHocKy.Equals(DEFINE.NULL)) Temp += string.Format("exec DiemHocSinh_InsertDiemTrungBinhMonHocKy '{0}','{1}','{2}','{3}','{4}';", SqlText(MaHocSinh), SqlText(Information.MonHoc.MaMonHoc), SqlText(DiemSoCaNam), SqlText(DEFINE.CaNam), SqlText(Information.NamHoc.MaNamHoc)) + '\n';
+                    // The whole-year average is written with CaNam in place of the semester code,
+                    // whether or not the semester average is filled.
+                    Temp += string.Format("exec DiemHocSinh_InsertDiemTrungBinhMonHocKy '{0}','{1}','{2}','{3}','{4}';", SqlText(MaHocSinh), SqlText(Information.MonHoc.MaMonHoc), SqlText(DiemSoCaNam), SqlText(DEFINE.CaNam), SqlText(Information.NamHoc.MaNamHoc)) + '\n';
                     Count++;
                     DEFINE.Percent_Sheet = string.Format("{0}/{1}", Count.ToString(), Information.NumMarks.ToString());
                 }

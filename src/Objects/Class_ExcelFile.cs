@@ -64,12 +64,17 @@ namespace VALROLIO.Objects
             {
                 // Closing without saving leaves the workbook, which was opened read-only,
                 // unchanged.
-                theWorkBook.Close(false, OFD.FileName, false);
+                // A workbook that failed to open has nothing to close.
+                if (theWorkBook != null) theWorkBook.Close(false, OFD.FileName, false);
                 app.Quit();
                 releaseObject(workSheet);
+                releaseObject(sheetsCollection);
                 releaseObject(theWorkBook);
                 releaseObject(app);
-                releaseObject(app);
+                // The fields are cleared so the next read neither closes nor releases them again.
+                workSheet = null;
+                sheetsCollection = null;
+                theWorkBook = null;
             }
         }
         /// <summary>
@@ -79,7 +84,7 @@ namespace VALROLIO.Objects
         {
             try
             {
-                if (Marshal.IsComObject(obj)) Marshal.ReleaseComObject(obj);
+                if (obj != null && Marshal.IsComObject(obj)) Marshal.ReleaseComObject(obj);
                 // Setting the parameter to null only clears the local copy, not the caller's
                 // field.
                 obj = null;
@@ -106,11 +111,25 @@ namespace VALROLIO.Objects
                 // Reading runs under en-US so that numbers and dates from the sheets parse in one
                 // fixed format whatever the user's locale.
                 Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
-                InitExcelDoc();
-                ReadDataFromSheets();
-                CloseFile();
-                // The culture is restored only when the steps above finish without throwing.
-                Thread.CurrentThread.CurrentCulture = PrevCulture;
+                // A workbook that can't be opened or read, e.g. a corrupt or locked file, is told
+                // to the user; Excel is closed and the culture restored either way.
+                try
+                {
+                    InitExcelDoc();
+                    ReadDataFromSheets();
+                }
+                catch (Exception ex)
+                {
+                    using (MessageBoxStyle_Ok msgfrm = new MessageBoxStyle_Ok("Lỗi", "Lỗi đọc tệp", ex.Message))
+                    {
+                        msgfrm.ShowDialog();
+                    }
+                }
+                finally
+                {
+                    CloseFile();
+                    Thread.CurrentThread.CurrentCulture = PrevCulture;
+                }
             }
             else
                 OpenFile = false;
@@ -132,6 +151,8 @@ namespace VALROLIO.Objects
             // the last sheet.
             for (float i = 1; i <= sheetsCollection.Count; i++)
             {
+                // The sheet before this one is done with once its page is built.
+                if (i > 1) releaseObject(workSheet);
                 workSheet = new Excel.Worksheet();
                 // Excel sheet indexes start at 1.
                 workSheet = (Excel.Worksheet)sheetsCollection[i];

@@ -76,7 +76,7 @@ namespace VALROLIO.RulesObserver
             {
                 if (!GMETHOD.Check_HocLuc_TieuHoc_MonDanhGia(Input))
                 {
-                    TypeError = TYPEERROR.Error_IsNumber;
+                    TypeError = TYPEERROR.Error_Check_HocLuc;
                     return false;
                 }
             }

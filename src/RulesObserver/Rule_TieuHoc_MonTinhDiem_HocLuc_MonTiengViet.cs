@@ -75,7 +75,7 @@ namespace VALROLIO.RulesObserver
             {
                 if (!GMETHOD.Check_HocLuc_TieuHoc_MonTinhDiem(Input))
                 {
-                    TypeError = TYPEERROR.Error_IsNumber;
+                    TypeError = TYPEERROR.Error_Check_HocLuc;
                     return false;
                 }
             }

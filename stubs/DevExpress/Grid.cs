@@ -361,6 +361,9 @@ namespace DevExpress.XtraGrid.Views.Base
         public void MoveFirst() { GridControl.MoveTo(0); }
         public void MoveNext() { if (!IsLastRow) GridControl.MoveTo(FocusedRowHandle + 1); }
 
+        public System.Data.DataRow GetDataRow(int rowHandle) { return ((System.Data.DataRowView)GridControl.manager.List[rowHandle]).Row; }
+        public System.Data.DataRow GetFocusedDataRow() { return GetDataRow(FocusedRowHandle); }
+
         public object GetRowCellValue(int rowHandle, string fieldName)
         {
             return GridControl.props[fieldName].GetValue(GridControl.manager.List[rowHandle]);

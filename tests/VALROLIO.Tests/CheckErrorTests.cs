@@ -58,6 +58,13 @@ namespace VALROLIO.Tests
             Assert.Equal(TYPEERROR.Error_IsNumber, rules.TypeErrorOneValue);
             Assert.False(rules.ExecuteObserver("-0.5"));
             Assert.Equal(TYPEERROR.Error_RoundOffZeroToTen, rules.TypeErrorOneValue);
+            // A wrong primary grade is named as a grade fault, not as a number fault.
+            foreach (RuleObserver rule in new RuleObserver[] { new Rule_TieuHoc_MonDanhGia_HocLuc(), new Rule_TieuHoc_MonTinhDiem_HocLuc_MonToan(),
+                new Rule_TieuHoc_MontinhDiem_HocLuc_MonBinhThuong(), new Rule_TieuHoc_MonTinhDiem_HocLuc_MonTiengViet() })
+            {
+                Assert.False(rule.RunCheckOneValue("C"));
+                Assert.Equal(TYPEERROR.Error_Check_HocLuc, rule.TypeError);
+            }
         }
 
         [Fact]
@@ -99,11 +106,15 @@ namespace VALROLIO.Tests
                 form.Show();
                 var grid = (DataGridView)Support.Field<GridControl>(control, "gridControl").Controls[0];
                 int newValue = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "NewValue").Index;
+                int delete = grid.Columns.Cast<DataGridViewColumn>().Single(c => c.DataPropertyName == "Delete").Index;
                 grid.CurrentCell = grid[newValue, 0];
                 Type(grid, "15");
+                // Tabbing to another column of the row first does not get the mark past the check.
+                grid.CurrentCell = grid[delete, 0];
                 grid.CurrentCell = grid[newValue, 1];
                 Assert.Equal(0, grid.CurrentCellAddress.Y);
                 Assert.Equal(TYPEERROR.Error_RoundOffZeroToTen, grid[newValue, 0].ErrorText);
+                grid.CurrentCell = grid[newValue, 0];
                 Type(grid, "7");
                 grid.CurrentCell = grid[newValue, 1];
                 Assert.Equal(1, grid.CurrentCellAddress.Y);

@@ -3,6 +3,8 @@ using System.Linq;
 using System.Reflection;
 using VALROLIO.Component;
 using VALROLIO.Gui.Forms;
+using VALROLIO.Objects;
+using Worksheet = Microsoft.Office.Interop.Excel.Worksheet;
 using Xunit;
 
 namespace VALROLIO.Tests
@@ -13,7 +15,7 @@ namespace VALROLIO.Tests
 
         static void Clean()
         {
-            foreach (string table in new[] { "BangDiemChiTietHocKy", "DiemThiHocKy", "KiemTraThuongXuyen", "DanhGiaThuongXuyen", "HocLucMon" })
+            foreach (string table in new[] { "BangDiemChiTietHocKy", "DiemThiHocKy", "DiemThiMonDanhGia", "DiemTrungBinhMonHocKy", "KiemTraThuongXuyen", "DanhGiaThuongXuyen", "HocLucMon" })
                 Support.Sql($"delete from {table} where {Pupils}");
         }
 
@@ -33,6 +35,28 @@ namespace VALROLIO.Tests
                 .Select(r => string.Join(" ", r)).ToList();
             Assert.Contains("01 1 8", marks);
             Assert.Contains("01 2 7.5", marks);
+        }
+
+        [Fact]
+        public void UpperLevelExamMarksGoOnceAndTheYearAverageStandsAlone()
+        {
+            Clean();
+            var tab = Support.ReadWorkbook("TrenTieuHoc_Dung.xlsx", "02")[0];
+            var table = tab.ImportExcel.Data.BangDiemExcel_TrenTieuHoc;
+            // Ten marks and three exam marks, each sent once.
+            Assert.Empty(Support.ClosingDialogs(() => tab.ImportExcel.CommitToServer()));
+            Assert.Equal("13/78", DEFINE.Percent_Sheet);
+            // A graded subject's exam grade is sent once too.
+            table[0].DiemThiHocKy = "G";
+            tab.ImportExcel.InforSheet = new Class_InformationSheet("061A01_010_01_2012_3", new Worksheet { Name = "Toán" });
+            Assert.Empty(Support.ClosingDialogs(() => tab.ImportExcel.CommitToServer()));
+            Assert.Equal("1/78", DEFINE.Percent_Sheet);
+            // In term II the whole-year average is stored though the term's average is blank.
+            table[0].DiemThiHocKy = "8.5";
+            table[0].DiemTongKetCaNam = "8";
+            tab.ImportExcel.InforSheet = new Class_InformationSheet("061A01_011_02_2012_3", new Worksheet { Name = "Toán" });
+            Assert.Empty(Support.ClosingDialogs(() => tab.ImportExcel.CommitToServer()));
+            Assert.Equal("8", Support.Sql("select Diem from DiemTrungBinhMonHocKy where MaHocSinh = 'HS001' and MaHocKy = '03'").Single()[0].ToString());
         }
 
         [Fact]
@@ -66,12 +90,17 @@ namespace VALROLIO.Tests
         }
 
         [Fact]
-        public void AdministratorCommitsOnlyTheGradesSubjects()
+        public void OnlyTheGradesSubjectsAreCommitted()
         {
             Support.Sql("delete from MonHoc where MaKhoiLop = '04' and MaMonHoc = '18'");
             try
             {
                 Assert.Empty(Commit(1, "GV001", null));
+                Assert.Equal(new[] { "01", "16", "23" }, StoredSubjects());
+                // Term I stores no term-II mid-term total for Tiếng Việt.
+                Assert.Empty(Support.Sql($"select * from DiemThiHocKy where MaMonHoc = '16' and MaLoaiDiem = '02' and {Pupils}"));
+                // A teacher without the timetable's connection gets the same check.
+                Commit(0, "GV001", null);
                 Assert.Equal(new[] { "01", "16", "23" }, StoredSubjects());
             }
             finally { Support.Sql("insert into MonHoc values ('04', '18', 'Khoa học', true, '03')"); }

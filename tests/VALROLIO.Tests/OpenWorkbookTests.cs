@@ -1,6 +1,10 @@
+using System.Globalization;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using VALROLIO.Gui.Module;
+using VALROLIO.Objects;
 using Xunit;
 
 namespace VALROLIO.Tests
@@ -51,6 +55,24 @@ namespace VALROLIO.Tests
                 Enumerable.Range(1, 10).Select(m => (bool)danhGia[1]["Thang" + m]));
             Assert.True(danhGia[2].Thang10 && !danhGia[2].Thang1);
             Assert.Equal("C", danhGia[1].XepLoai01);
+        }
+
+        [Fact]
+        public void AnUnreadableWorkbookIsToldAndLeavesTheCultureAsItWas()
+        {
+            string bad = Path.Combine(Path.GetTempPath(), "VALROLIO_hong.xlsx");
+            File.WriteAllText(bad, "not a workbook");
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("vi-VN");
+            try
+            {
+                var excel = new Class_ExcelFile();
+                excel.GetOFD.FileName = bad;
+                Assert.Contains(Support.ClosingDialogs(excel.ReadFile), s => s.Contains("Lỗi đọc tệp"));
+                Assert.Empty(excel.ListTabPageImportExcel);
+                Assert.Equal("vi-VN", Thread.CurrentThread.CurrentCulture.Name);
+            }
+            finally { Thread.CurrentThread.CurrentCulture = culture; }
         }
     }
 }

@@ -118,9 +118,10 @@ namespace VALROLIO.Gui.Module
                     i_y = 1;
                     x1++;
                 }
-                if (x1 > GMETHOD.DataRange.Rows.Count) break;
                 count++;
-                DEFINE.Percent_Sheet = string.Format("{0}/{1}", count.ToString(), (GMETHOD.DataRange.Rows.Count * GMETHOD.DataRange.Columns.Count).ToString());
+                // Progress counts the ten month boxes of each row.
+                DEFINE.Percent_Sheet = string.Format("{0}/{1}", count.ToString(), (GMETHOD.DataRange.Rows.Count * 10).ToString());
+                if (x1 > GMETHOD.DataRange.Rows.Count) break;
             }
          }    
 

@@ -23,6 +23,9 @@ namespace VALROLIO.Gui.Module
         /// <summary>Danh sách liên kết luật kiểm tra</summary>
         private CheckingRuleObserver CheckingRuleObserver;
 
+        /// <summary>Phông chữ gạch ngang cho dòng đánh dấu xóa</summary>
+        private static readonly Font FontDelete = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+
         /// <summary>Giao diện đồ họa so sánh điểm</summary>
         public UserControl_ShowError_Diem()
         {
@@ -102,7 +105,7 @@ namespace VALROLIO.Gui.Module
             // Rows with CachChoDiem set take free typing in the value cell, which
             // bandedGridView_ValidateRow then checks against the rules. Only their HocLucMon01 and
             // HocLucMon03 cells get the key mapping in the else branch below.
-            if (!dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].CachChoDiem)
+            if (!((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).CachChoDiem)
             {
                 #region Diễn giải tham số truyền vào từ bàn phím
 
@@ -113,7 +116,7 @@ namespace VALROLIO.Gui.Module
                     #region BẬC HỌC TRÊN TIỂU HỌC
 
                     int namHoc = Convert.ToInt32(DEFINE.ThongTinThamSo.MaNamHoc);
-                    var row = dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle];
+                    var row = (DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow();
 
                     // Môn đánh giá theo 3 mức (Thể dục, Âm nhạc, Mỹ thuật)
                     bool monDanhGia_BaMuc = namHoc >= 2011
@@ -150,7 +153,7 @@ namespace VALROLIO.Gui.Module
                                         // so the display and the dataset agree before focus leaves
                                         // the row.
                                         bandedGridView.SetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn, DEFINE.List_DiemDanhGia_TrenTieuHoc[i].GhiChu);
-                                        dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].NewValue = DEFINE.List_DiemDanhGia_TrenTieuHoc[i].GhiChu;
+                                        ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).NewValue = DEFINE.List_DiemDanhGia_TrenTieuHoc[i].GhiChu;
                                         // Focus advances so marks can be keyed down the column
                                         // without the mouse. On the last row it wraps to the first
                                         // row.
@@ -167,7 +170,7 @@ namespace VALROLIO.Gui.Module
                                 // Key 0 clears the cell instead of looking up a code. The row
                                 // field cleared is the one named by the focused column.
                                 bandedGridView.SetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn, "");
-                                dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = "";
+                                ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow())[bandedGridView.FocusedColumn.FieldName] = "";
                                 if (bandedGridView.IsLastRow)
                                     bandedGridView.MoveFirst();
                                 else
@@ -191,7 +194,7 @@ namespace VALROLIO.Gui.Module
                                     if (DEFINE.List_DiemDanhGia_TrenTieuHoc_TT58_TD_AmNhac_MyThuat[i].MaDiemDanhGia.Equals("0" + e.KeyChar.ToString()))
                                     {
                                         bandedGridView.SetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn, DEFINE.List_DiemDanhGia_TrenTieuHoc_TT58_TD_AmNhac_MyThuat[i].GhiChu);
-                                        dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].NewValue = DEFINE.List_DiemDanhGia_TrenTieuHoc_TT58_TD_AmNhac_MyThuat[i].GhiChu;
+                                        ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).NewValue = DEFINE.List_DiemDanhGia_TrenTieuHoc_TT58_TD_AmNhac_MyThuat[i].GhiChu;
                                         if (bandedGridView.IsLastRow)
                                             bandedGridView.MoveFirst();
                                         else
@@ -203,7 +206,7 @@ namespace VALROLIO.Gui.Module
                             else
                             {
                                 bandedGridView.SetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn, "");
-                                dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = "";
+                                ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow())[bandedGridView.FocusedColumn.FieldName] = "";
                                 if (bandedGridView.IsLastRow)
                                     bandedGridView.MoveFirst();
                                 else
@@ -233,7 +236,7 @@ namespace VALROLIO.Gui.Module
                                 if (DEFINE.List_HocLucMon_DiemDanhGia_TieuHoc[i].MaDiemDanhGia.Equals("0" + e.KeyChar.ToString()))
                                 {
                                     bandedGridView.SetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn, DEFINE.List_HocLucMon_DiemDanhGia_TieuHoc[i].GhiChu);
-                                    dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].NewValue = DEFINE.List_HocLucMon_DiemDanhGia_TieuHoc[i].GhiChu;
+                                    ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).NewValue = DEFINE.List_HocLucMon_DiemDanhGia_TieuHoc[i].GhiChu;
                                     if (bandedGridView.IsLastRow)
                                         bandedGridView.MoveFirst();
                                     else
@@ -245,7 +248,7 @@ namespace VALROLIO.Gui.Module
                         else
                         {
                             bandedGridView.SetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn, "");
-                            dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = "";
+                            ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow())[bandedGridView.FocusedColumn.FieldName] = "";
                             if (bandedGridView.IsLastRow)
                                 bandedGridView.MoveFirst();
                             else
@@ -264,7 +267,7 @@ namespace VALROLIO.Gui.Module
 
                 // Only these two column names get the key mapping. In other cells of CachChoDiem
                 // rows, keys pass through unchanged.
-                if (dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].TenCotDiem.Equals("HocLucMon01") || dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].TenCotDiem.Equals("HocLucMon03"))
+                if (((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).TenCotDiem.Equals("HocLucMon01") || ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).TenCotDiem.Equals("HocLucMon03"))
                 {
                     if ("01234".IndexOf(e.KeyChar.ToString()) < 0)
                     {
@@ -281,7 +284,7 @@ namespace VALROLIO.Gui.Module
                                 if (DEFINE.List_HocLucMon_MonTinhDiem_TieuHoc[i].MaHocLucMon_TieuHoc.Equals(e.KeyChar.ToString()))
                                 {
                                     bandedGridView.SetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn, DEFINE.List_HocLucMon_MonTinhDiem_TieuHoc[i].GhiChu);
-                                    dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].NewValue = DEFINE.List_HocLucMon_MonTinhDiem_TieuHoc[i].GhiChu;
+                                    ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).NewValue = DEFINE.List_HocLucMon_MonTinhDiem_TieuHoc[i].GhiChu;
                                     if (bandedGridView.IsLastRow)
                                         bandedGridView.MoveFirst();
                                     else
@@ -293,7 +296,7 @@ namespace VALROLIO.Gui.Module
                         else
                         {
                             bandedGridView.SetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn, "");
-                            dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle][bandedGridView.FocusedColumn.FieldName] = "";
+                            ((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow())[bandedGridView.FocusedColumn.FieldName] = "";
                             if (bandedGridView.IsLastRow)
                                 bandedGridView.MoveFirst();
                             else
@@ -334,11 +337,11 @@ namespace VALROLIO.Gui.Module
         /// </summary>
         private void bandedGridView_ValidateRow(object sender, DevExpress.XtraGrid.Views.Base.ValidateRowEventArgs e)
         {
-            // Validation runs only while the NewValue column has focus, and never for HocLucMon01
+            // The row's NewValue is checked whichever column has focus, but never for HocLucMon01
             // or HocLucMon03 rows. Those rows can only receive values from the key mapping.
-            if (bandedGridView.FocusedColumn.FieldName.Equals(dataBase_ShowError.ShowError.NewValueColumn.ColumnName) && !dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].TenCotDiem.Equals("HocLucMon01") && !dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].TenCotDiem.Equals("HocLucMon03"))
+            if (!((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).TenCotDiem.Equals("HocLucMon01") && !((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).TenCotDiem.Equals("HocLucMon03"))
             {
-                if (dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].CachChoDiem)
+                if (((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).CachChoDiem)
                 {
                     // The rule set is rebuilt on every validation to match the focused row. Upper
                     // levels share one set. At primary level, subject "01" and subject "16" get
@@ -347,10 +350,10 @@ namespace VALROLIO.Gui.Module
                         InitializeCheckError_DiemSo_TrenTieuHoc();
                     else
                     {
-                        if (dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].MaMonHoc.Equals("01"))
+                        if (((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).MaMonHoc.Equals("01"))
                             InitializeCheckError_DiemSo_TieuHoc_MonToan();
                         else
-                            if (dataBase_ShowError.ShowError[bandedGridView.FocusedRowHandle].MaMonHoc.Equals("16"))
+                            if (((DataBase_ShowError.ShowErrorRow)bandedGridView.GetFocusedDataRow()).MaMonHoc.Equals("16"))
                             InitializeCheckError_DiemSo_TieuHoc_MonTiengViet();
                         else
                             InitializeCheckError_DiemSo_TieuHoc_MonBinhThuong();
@@ -358,14 +361,14 @@ namespace VALROLIO.Gui.Module
 
                     // The cell value is read back as text, because the rules take a string. A null
                     // cell value would throw on ToString.
-                    string oneValuecompare = bandedGridView.GetRowCellValue(bandedGridView.FocusedRowHandle, bandedGridView.FocusedColumn.FieldName).ToString();
+                    string oneValuecompare = bandedGridView.GetRowCellValue(bandedGridView.FocusedRowHandle, colNewValue.FieldName).ToString();
                     bool result = CheckingRuleObserver.ExecuteObserver(oneValuecompare);
                     if (!result)
                     {
                         // Setting Valid to false keeps focus on the row until the value passes.
-                        // The column error shows TypeErrorOneValue from the rule that failed.
+                        // The NewValue cell shows TypeErrorOneValue from the rule that failed.
                         e.Valid = result;
-                        bandedGridView.SetColumnError(bandedGridView.FocusedColumn, CheckingRuleObserver.TypeErrorOneValue);
+                        bandedGridView.SetColumnError(colNewValue, CheckingRuleObserver.TypeErrorOneValue);
                     }
                 }
             }
@@ -408,11 +411,11 @@ namespace VALROLIO.Gui.Module
         {
             // The Delete value is cast straight to bool, so a null Delete cell would throw here.
             // The style applies to every cell of a row marked for deletion.
-            if ((bool)dataBase_ShowError.ShowError[e.RowHandle][dataBase_ShowError.ShowError.DeleteColumn.ColumnName])
+            if ((bool)bandedGridView.GetDataRow(e.RowHandle)[dataBase_ShowError.ShowError.DeleteColumn.ColumnName])
             {
                 e.Appearance.ForeColor = Color.Gray;
-                // A new Font is created for each styled cell on every paint.
-                e.Appearance.Font = new Font("Times New Roman", 10F, FontStyle.Strikeout, GraphicsUnit.Point, ((byte)(0)));
+                // One strike-out font serves every styled cell on every paint.
+                e.Appearance.Font = FontDelete;
             }
         }
         #endregion
